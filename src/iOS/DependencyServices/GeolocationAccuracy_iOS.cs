@@ -1,0 +1,15 @@
+using Xamarin.Essentials;
+using VALSANEX.CheckIn.iOS.DependencyServices;
+using VALSANEX.CheckIn.DependencyServices;
+using CoreLocation;
+
+namespace VALSANEX.CheckIn.iOS.DependencyServices
+{
+    public class GeolocationAccuracy_iOS : IGeolocationAccuracy
+    {
+        /// <summary>
+        /// Always reports the Default accuracy level on iOS, whatever the device or its settings.
+        /// </summary>
+        public GeolocationAccuracy Accuracy => GeolocationAccuracy.Default;
+    }
+}
