@@ -1,10 +1,9 @@
 using Foundation;
+using UIKit;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.iOS;
 using Xamarin.Forms.Xaml;
-using Rg.Plugins.Popup;
-using Rg.Plugins.Popup.Services;
 
 namespace VALSANEX.CheckIn.iOS
 {
@@ -15,5 +14,11 @@ namespace VALSANEX.CheckIn.iOS
     [Register("AppDelegate")]
     public class AppDelegate : FormsApplicationDelegate
     {
+        public override bool FinishedLaunching(UIApplication app, NSDictionary options)
+        {
+            Forms.Init();
+            LoadApplication(new App());
+            return base.FinishedLaunching(app, options);
+        }
     }
 }

@@ -1,7 +1,8 @@
 using Xamarin.Essentials;
 using VALSANEX.CheckIn.iOS.DependencyServices;
 using VALSANEX.CheckIn.DependencyServices;
-using CoreLocation;
+
+[assembly: Xamarin.Forms.Dependency(typeof(GeolocationAccuracy_iOS))]
 
 namespace VALSANEX.CheckIn.iOS.DependencyServices
 {

@@ -1,9 +1,9 @@
 using System.Resources;
 using Xamarin.Forms;
-using VALSANEX.CheckIn.Resources;
 using VALSANEX.CheckIn.iOS.Localization;
 using VALSANEX.CheckIn.Localization;
-using CoreFoundation;
+
+[assembly: Dependency(typeof(Localize))]
 
 namespace VALSANEX.CheckIn.iOS.Localization
 {

@@ -1,0 +1,8 @@
+using Xamarin.Forms;
+
+namespace VALSANEX.CheckIn
+{
+    public class App : Application
+    {
+    }
+}

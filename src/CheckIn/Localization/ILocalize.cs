@@ -1,0 +1,6 @@
+namespace VALSANEX.CheckIn.Localization
+{
+	public interface ILocalize
+	{
+	}
+}
